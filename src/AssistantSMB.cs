@@ -1,0 +1,8 @@
+using System.CodeDom.Compiler;
+using Microsoft.Win32;
+using System.Management;
+
+public delegate void erroriEventoEventHandler(erroriEvento e);
+public delegate void ifnoSettoriEventHandler(infoSettori e);
+public delegate void infoPassiEventHandler(infoPassi e);
+public delegate void finitoEventoEventHandler(finitoEvento e);
