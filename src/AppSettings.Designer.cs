@@ -11,6 +11,14 @@ internal sealed class AppSettings : global::System.Configuration.ApplicationSett
         return defaultInstance;
     }
     
+    [global::System.Configuration.UserScopedSettingAttribute()]
+    [global::System.Configuration.DefaultSettingValueAttribute("True")]
+    public bool isFirstRun {
+        get {
+            return ((bool)(this["isFirstRun"]));
+        }
+    }
+    
     public void SetFlag(bool value) {
         this["isFirstRun"] = value;
     }

@@ -667,7 +667,7 @@ public class MainForm : Form
 
     private void serverOnlineToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        foorrm server = new foorrm();
+        form18 server = new form18();
         server.TopMost = true;
         server.Show();
     }

@@ -313,7 +313,7 @@ public class newPass : Form
 
    private void AboutButton_Click(object sender, System.EventArgs e)
    {
-      Form9 form = new Form9();
+      Form3 form = new Form3();
       form.TopMost = true;
       form.Show();
    }
