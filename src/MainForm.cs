@@ -210,6 +210,7 @@ public class MainForm : Form
                 filepathDateBefore = filepathDateBefore.Replace(":", "");
                 filepathDateBefore = filepathDateBefore.Replace(".", "");
                 filepathDateBefore = filepathDateBefore.Replace("-", "");
+                filepathDateBefore = filepathDateBefore.Replace("/", "");
 
                 if (checkBox.Checked == false)
                 {
