@@ -4,7 +4,7 @@
 # holding the link to the program's news page.
 import http.server, sys
 
-PAGE = b'<html><body><a href="http://www.developer-site.example/WebBlog/SecureMyBit.html">SecureMyBit news</a></body></html>'
+PAGE = b'<html><body><a href="http://www.developer-site.example/WebBlog/SecureMyBit.html">news</a></body></html>'
 
 class Site(http.server.BaseHTTPRequestHandler):
     def do_GET(self):
