@@ -175,7 +175,7 @@ public class newPass : Form
    {
       try
       {
-         bool flag = (int.Parse(this.MinLengthTextBox.Text) <= int.Parse(this.MaxLengthTextBox.Text));
+         bool flag = (int.Parse(this.MinLengthTextBox.Text) < int.Parse(this.MaxLengthTextBox.Text));
          if (!flag)
          {
             this.ResultTextBox.Text = this.pwd_upd();
