@@ -36,16 +36,16 @@ public class Crypter
 	private static byte[] criptaTesto(string a, string b, string c) {
 	   	byte[] m;
 	   	byte[] n;
-		    ASCIIEncoding asen = new ASCIIEncoding();
+		    UTF8Encoding asen = new UTF8Encoding();
 		    m = asen.GetBytes(a);
 		    n = trasforma(b, m, c, true);
 		    return n;
 	}
 	private static string decriptaTesto(byte[] a, string b, string c) {
-		    ASCIIEncoding asen;
+		    UTF8Encoding asen;
 		    string mc;
 		    byte[] ba = trasforma(b, a, c, false);
-		    asen = new ASCIIEncoding();
+		    asen = new UTF8Encoding();
 		    mc = new string(asen.GetChars(ba));
 		    return mc;
 	}
@@ -123,7 +123,7 @@ public class Crypter
 		   try {
 		   	 csm.FlushFinalBlock();
 		   } catch(CryptographicException) {
-		   
+		   	throw;
 		   } catch {
 		   	throw;
 		   }
