@@ -98,12 +98,12 @@ public class MainForm : Form
 
         String key;
         Password frmPassword = new Password();
-        if (frmPassword.ShowDialog(this) != DialogResult.OK) return;
+        if (frmPassword.ShowDialog(this) != DialogResult.OK) { frmPassword.Dispose(); return; }
         key = frmPassword.textBox1.Text.ToString();
         frmPassword.Dispose();
         Password frmPassword2 = new Password();
         frmPassword2.Text = "Set a password";
-        if (frmPassword2.ShowDialog(this) != DialogResult.OK) return;
+        if (frmPassword2.ShowDialog(this) != DialogResult.OK) { frmPassword2.Dispose(); return; }
         String password = frmPassword2.textBox1.Text.ToString();
         frmPassword2.Dispose();
         if (key.Equals(password))
@@ -237,7 +237,7 @@ public class MainForm : Form
                         {
                             try
                             {
-                                criptazione.criptaFile(value + ".bin", value, chiave);
+                                criptazione.decriptaFile(value + ".bin", value, chiave);
                             }
                             catch (Exception ex)
                             {
@@ -247,8 +247,9 @@ public class MainForm : Form
                         System.IO.File.Delete(value);
                         System.IO.File.Move(value + ".bin", value);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
                     }
                 }
                 else
@@ -290,10 +291,20 @@ public class MainForm : Form
             Cancel = false;
         }
 
-        MessageBox.Show("Files enCrypted! Completed !", NOME);
+        if (processed == files.Count)
+        {
+            MessageBox.Show("Files enCrypted! Completed !", NOME);
+        }
 
-        checkBox.Enabled = true;
-        menuStrip1.Enabled = true;
+        try
+        {
+            this.Invoke(new MethodInvoker(delegate
+            {
+                checkBox.Enabled = true;
+                menuStrip1.Enabled = true;
+            }));
+        }
+        catch (Exception) { }
     }
 
 
@@ -417,8 +428,10 @@ public class MainForm : Form
                         System.IO.File.Delete(value);
                         System.IO.File.Move(value + ".decripted", value);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                        mss = false;
                     }
 
                 }
@@ -465,8 +478,15 @@ public class MainForm : Form
                         );
         }
 
-        checkBox.Enabled = true;
-        menuStrip1.Enabled = true;
+        try
+        {
+            this.Invoke(new MethodInvoker(delegate
+            {
+                checkBox.Enabled = true;
+                menuStrip1.Enabled = true;
+            }));
+        }
+        catch (Exception) { }
     }
 
     /// <summary>
@@ -592,7 +612,6 @@ public class MainForm : Form
         }
 
         // write config
-        else
         {
 
             try
