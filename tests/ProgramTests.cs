@@ -67,6 +67,18 @@ public class ProgramTests : IDisposable
     }
 
     [Fact]
+    public void ClosingTheMainWindowSavesTheCheckbox()
+    {
+        MainForm main = null;
+        Closing(() => { main = new MainForm(); main.Show(); });
+        ((CheckBox)typeof(MainForm).GetField("checkBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).Checked = false;
+        main.Close();
+        System.Configuration.ApplicationSettingsBase settings = (System.Configuration.ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("AppSettings").GetMethod("Instance").Invoke(null, null);
+        settings.Reload();
+        Assert.Equal(false, settings["isFirstRun"]);
+    }
+
+    [Fact]
     public void EncryptThenDecryptGivesTheOriginalBytes()
     {
         MainForm main = new MainForm();
@@ -82,6 +94,20 @@ public class ProgramTests : IDisposable
 
         List<string> shown = Closing(() => Assert.False(criptazione.decriptaFile(input + ".bin", input + ".bad", "sbagliata")));
         Assert.Single(shown);
+
+        // the drop job with the checkbox unchecked keeps a copy in Personal, named with the date
+        string name = Path.GetRandomFileName().Replace(".", "");
+        string dropped = File(name + ".txt", 2000);
+        byte[] before = System.IO.File.ReadAllBytes(dropped);
+        ((CheckBox)typeof(MainForm).GetField("checkBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).Checked = false;
+        DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { dropped }), 0, 0, 0, DragDropEffects.All, DragDropEffects.Move);
+        Closing(() => { main.Show(); Call(main, "fileDragDroppedInThread", drop, "segreta"); });
+        string[] copies = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Personal), name + "*.txt");
+        Assert.Single(copies);
+        Assert.Equal(before, System.IO.File.ReadAllBytes(copies[0]));
+        System.IO.File.Delete(copies[0]);
+        Assert.True(criptazione.decriptaFile(dropped, dropped + ".out", "segreta"));
+        Assert.Equal(before, System.IO.File.ReadAllBytes(dropped + ".out"));
         main.Dispose();
     }
 
@@ -149,6 +175,10 @@ public class ProgramTests : IDisposable
         Call(generator, "GenerateButton_Click", generator, EventArgs.Empty);
         Assert.InRange(generator.ResultTextBox.Text.Length, 20, 30);
         Assert.All(generator.ResultTextBox.Text, c => Assert.Contains(c, "xyz"));
+        generator.MinLengthTextBox.Text = "12";
+        generator.MaxLengthTextBox.Text = "12";
+        Call(generator, "GenerateButton_Click", generator, EventArgs.Empty);
+        Assert.Equal(12, generator.ResultTextBox.Text.Length);
 
         generator.Column3Row2CheckBox.Checked = true;
         generator.CustomCharsTextBox.Text = "";
