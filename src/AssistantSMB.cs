@@ -3,6 +3,6 @@ using Microsoft.Win32;
 using System.Management;
 
 public delegate void erroriEventoEventHandler(erroriEvento e);
-public delegate void ifnoSettoriEventHandler(infoSettori e);
+public delegate void infoSettoriEventHandler(infoSettori e);
 public delegate void infoPassiEventHandler(infoPassi e);
 public delegate void finitoEventoEventHandler(finitoEvento e);

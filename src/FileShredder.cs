@@ -46,12 +46,12 @@ public class FileShredder
     private const int SETTORE = 512;
 
     private event infoPassiEventHandler passInfo;
-    private event ifnoSettoriEventHandler sectorInfo;
+    private event infoSettoriEventHandler sectorInfo;
     private event finitoEventoEventHandler finished;
     private event erroriEventoEventHandler error;
 
     public void AddPassInfoHandler(infoPassiEventHandler handler) { passInfo += handler; }
-    public void AddSectorInfoHandler(ifnoSettoriEventHandler handler) { sectorInfo += handler; }
+    public void AddSectorInfoHandler(infoSettoriEventHandler handler) { sectorInfo += handler; }
     public void AddFinishedHandler(finitoEventoEventHandler handler) { finished += handler; }
     public void AddErrorHandler(erroriEventoEventHandler handler) { error += handler; }
 

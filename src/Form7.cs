@@ -34,7 +34,7 @@ public partial class Form7 : Form
         info.Text = "";
         //================================================UTILI PER IL THREADDEI EVENTI ===========================================================================
         TestMyWorker.AddPassInfoHandler(new infoPassiEventHandler(this.scriviProcesso));
-        TestMyWorker.AddSectorInfoHandler(new ifnoSettoriEventHandler(this.scriviSettore));
+        TestMyWorker.AddSectorInfoHandler(new infoSettoriEventHandler(this.scriviSettore));
         TestMyWorker.AddFinishedHandler(new finitoEventoEventHandler(this.finito));
         TestMyWorker.AddErrorHandler(new erroriEventoEventHandler(this.erroriStampati));
 
