@@ -8,10 +8,10 @@ public class newPass : Form
    internal TextBox ResultTextBox;
    internal Label ResultLabel;
    internal Button GenerateButton;
-   internal TextBox MinLengthTextBox;
-   internal Label MinLengthLabel;
    internal TextBox MaxLengthTextBox;
    internal Label MaxLengthLabel;
+   internal TextBox MinLengthTextBox;
+   internal Label MinLengthLabel;
    internal Label RowLabel1;
    internal Label RowLabel2;
    internal Label RowLabel3;
@@ -47,8 +47,7 @@ public class newPass : Form
 
    private void Column2Row1CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row1CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row1CheckBox.Checked)
       {
          this.Row1CheckBox.Checked = true;
       }
@@ -56,8 +55,7 @@ public class newPass : Form
 
    private void Column2Row2CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row2CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row2CheckBox.Checked)
       {
          this.Row2CheckBox.Checked = true;
       }
@@ -65,8 +63,7 @@ public class newPass : Form
 
    private void Column2Row3CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row3CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row3CheckBox.Checked)
       {
          this.Row3CheckBox.Checked = true;
       }
@@ -74,8 +71,7 @@ public class newPass : Form
 
    private void Column2Row4CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row4CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row4CheckBox.Checked)
       {
          this.Row4CheckBox.Checked = true;
       }
@@ -83,8 +79,7 @@ public class newPass : Form
 
    private void Column2Row5CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row5CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row5CheckBox.Checked)
       {
          this.Row5CheckBox.Checked = true;
       }
@@ -92,8 +87,7 @@ public class newPass : Form
 
    private void Column2Row6CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column2Row6CheckBox.Checked;
-      if (@checked)
+      if (this.Column2Row6CheckBox.Checked)
       {
          this.Row6CheckBox.Checked = true;
       }
@@ -101,8 +95,7 @@ public class newPass : Form
 
    private void Column3Row2CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool @checked = this.Column3Row2CheckBox.Checked;
-      if (@checked)
+      if (this.Column3Row2CheckBox.Checked)
       {
          this.Column3Row1CheckBox.Checked = true;
       }
@@ -110,8 +103,7 @@ public class newPass : Form
 
    private void Row1CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked1 = this.Row1CheckBox.Checked;
-      if (checked1 == false)
+      if (!this.Row1CheckBox.Checked)
       {
          this.Column2Row1CheckBox.Checked = false;
       }
@@ -119,8 +111,7 @@ public class newPass : Form
 
    private void Row2CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked2 = this.Row2CheckBox.Checked;
-      if (checked2 == false)
+      if (!this.Row2CheckBox.Checked)
       {
          this.Column2Row2CheckBox.Checked = false;
       }
@@ -128,8 +119,7 @@ public class newPass : Form
 
    private void Row3CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked3 = this.Row3CheckBox.Checked;
-      if (checked3 == false)
+      if (!this.Row3CheckBox.Checked)
       {
          this.Column2Row3CheckBox.Checked = false;
       }
@@ -137,8 +127,7 @@ public class newPass : Form
 
    private void Row4CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked4 = this.Row4CheckBox.Checked;
-      if (checked4 == false)
+      if (!this.Row4CheckBox.Checked)
       {
          this.Column2Row4CheckBox.Checked = false;
       }
@@ -146,8 +135,7 @@ public class newPass : Form
 
    private void Row5CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked5 = this.Row5CheckBox.Checked;
-      if (checked5 == false)
+      if (!this.Row5CheckBox.Checked)
       {
          this.Column2Row5CheckBox.Checked = false;
       }
@@ -155,8 +143,7 @@ public class newPass : Form
 
    private void Row6CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked6 = this.Row6CheckBox.Checked;
-      if (checked6 == false)
+      if (!this.Row6CheckBox.Checked)
       {
          this.Column2Row6CheckBox.Checked = false;
       }
@@ -164,8 +151,7 @@ public class newPass : Form
 
    private void Column3Row1CheckBox_CheckedChanged(object sender, System.EventArgs e)
    {
-      bool checked7 = this.Column3Row1CheckBox.Checked;
-      if (checked7 == false)
+      if (!this.Column3Row1CheckBox.Checked)
       {
          this.Column3Row2CheckBox.Checked = false;
       }
@@ -175,10 +161,9 @@ public class newPass : Form
    {
       try
       {
-         bool flag = (int.Parse(this.MinLengthTextBox.Text) < int.Parse(this.MaxLengthTextBox.Text));
-         if (!flag)
+         if (int.Parse(this.MinLengthTextBox.Text) <= int.Parse(this.MaxLengthTextBox.Text))
          {
-            this.ResultTextBox.Text = this.pwd_upd();
+            this.ResultTextBox.Text = this.GeneratePassword();
          }
       }
       catch (System.Exception ex)
@@ -187,104 +172,87 @@ public class newPass : Form
       }
    }
 
-   private string pwd_upd()
+   private string GeneratePassword()
    {
       string custom = this.CustomCharsTextBox.Text;
-      bool flag = this.Column3Row2CheckBox.Checked && custom.Length < 1;
-      if (flag)
+      if (this.Column3Row2CheckBox.Checked && custom.Length < 1)
       {
          MessageBox.Show("框中输入起始字符。", "未输入起始字符", MessageBoxButtons.OK, MessageBoxIcon.Hand);
          this.CustomCharsTextBox.Focus();
          return this.ResultTextBox.Text;
       }
-      string text = "";
-      flag = this.Row1CheckBox.Checked;
-      if (flag)
+      string chars = "";
+      if (this.Row1CheckBox.Checked)
       {
-         text += "小写字母";
+         chars += "小写字母";
       }
-      flag = this.Row2CheckBox.Checked;
-      if (flag)
+      if (this.Row2CheckBox.Checked)
       {
-         text += "大写字母";
+         chars += "大写字母";
       }
-      flag = this.Row3CheckBox.Checked;
-      if (flag)
+      if (this.Row3CheckBox.Checked)
       {
-         text += "特殊字母";
+         chars += "特殊字母";
       }
-      flag = this.Row4CheckBox.Checked;
-      if (flag)
+      if (this.Row4CheckBox.Checked)
       {
-         text += "特殊字符";
+         chars += "特殊字符";
       }
-      flag = this.Row5CheckBox.Checked;
-      if (flag)
+      if (this.Row5CheckBox.Checked)
       {
-         text += "常用字符";
+         chars += "常用字符";
       }
-      flag = this.Row6CheckBox.Checked;
-      if (flag)
+      if (this.Row6CheckBox.Checked)
       {
-         text += "中文字符";
+         chars += "中文字符";
       }
-      flag = this.Column3Row1CheckBox.Checked;
-      if (flag)
+      if (this.Column3Row1CheckBox.Checked)
       {
-         text += custom;
+         chars += custom;
       }
-      int num2 = int.Parse(this.MaxLengthTextBox.Text);
-      int num3 = int.Parse(this.MinLengthTextBox.Text);
-      int num4 = Crypter.random(num2, num3);
-      string text2 = "";
-      flag = (this.Column2Row1CheckBox.Checked && text2.IndexOfAny("小写字母".ToCharArray()) == -1);
-      if (flag)
+      int length = Crypter.random(int.Parse(this.MinLengthTextBox.Text), int.Parse(this.MaxLengthTextBox.Text));
+      string password = "";
+      if (this.Column2Row1CheckBox.Checked && password.IndexOfAny("小写字母".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("小写字母");
+         password += this.RandomChar("小写字母");
       }
-      flag = (this.Column2Row2CheckBox.Checked && text2.IndexOfAny("大写字母".ToCharArray()) == -1);
-      if (flag)
+      if (this.Column2Row2CheckBox.Checked && password.IndexOfAny("大写字母".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("大写字母");
+         password += this.RandomChar("大写字母");
       }
-      flag = (this.Column2Row3CheckBox.Checked && text2.IndexOfAny("特殊字母".ToCharArray()) == -1);
-      if (flag)
+      if (this.Column2Row3CheckBox.Checked && password.IndexOfAny("特殊字母".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("特殊字母");
+         password += this.RandomChar("特殊字母");
       }
-      flag = (this.Column2Row4CheckBox.Checked && text2.IndexOfAny("特殊字符".ToCharArray()) == -1);
-      if (flag)
+      if (this.Column2Row4CheckBox.Checked && password.IndexOfAny("特殊字符".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("特殊字符");
+         password += this.RandomChar("特殊字符");
       }
-      flag = (this.Column2Row5CheckBox.Checked && text2.IndexOfAny("常用字符".ToCharArray()) == -1);
-      if (flag)
+      if (this.Column2Row5CheckBox.Checked && password.IndexOfAny("常用字符".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("常用字符");
+         password += this.RandomChar("常用字符");
       }
-      flag = (this.Column2Row6CheckBox.Checked && text2.IndexOfAny("中文字符".ToCharArray()) == -1);
-      if (flag)
+      if (this.Column2Row6CheckBox.Checked && password.IndexOfAny("中文字符".ToCharArray()) == -1)
       {
-         text2 += this.pwd_one("中文字符");
+         password += this.RandomChar("中文字符");
       }
-      flag = (this.Column3Row2CheckBox.Checked && text2.IndexOfAny(custom.ToCharArray()) == -1);
-      if (flag)
+      if (this.Column3Row2CheckBox.Checked && password.IndexOfAny(custom.ToCharArray()) == -1)
       {
-         text2 += this.pwd_one(custom);
+         password += this.RandomChar(custom);
       }
-      while (text2.Length < num4)
+      while (password.Length < length)
       {
-         text2 += text.Substring(Crypter.random(0, text.Length - 1), 1);
+         password += chars.Substring(Crypter.random(0, chars.Length - 1), 1);
       }
-      return this.pwd_all(text2);
+      return this.Shuffle(password);
    }
 
-   private string pwd_one(string Original)
+   private string RandomChar(string Original)
    {
       return Original.Substring(Crypter.random(0, Original.Length - 1), 1);
    }
 
-   private string pwd_all(string Original)
+   private string Shuffle(string Original)
    {
       string text = "";
       while (Original.Length > 0)
@@ -303,8 +271,7 @@ public class newPass : Form
 
    private void CopyButton_Click(object sender, System.EventArgs e)
    {
-      bool flag = string.IsNullOrEmpty(this.ResultTextBox.Text);
-      if (!flag)
+      if (!string.IsNullOrEmpty(this.ResultTextBox.Text))
       {
          System.Windows.Forms.Clipboard.SetText(this.ResultTextBox.Text);
          MessageBox.Show("已复制！");
@@ -320,8 +287,7 @@ public class newPass : Form
 
    protected override void Dispose(bool disposing)
    {
-      bool flag = disposing && this.components != null;
-      if (flag)
+      if (disposing && this.components != null)
       {
          this.components.Dispose();
       }
@@ -335,10 +301,10 @@ public class newPass : Form
       this.ResultTextBox = new TextBox();
       this.ResultLabel = new Label();
       this.GenerateButton = new Button();
-      this.MinLengthTextBox = new TextBox();
-      this.MinLengthLabel = new Label();
       this.MaxLengthTextBox = new TextBox();
       this.MaxLengthLabel = new Label();
+      this.MinLengthTextBox = new TextBox();
+      this.MinLengthLabel = new Label();
       this.RowLabel1 = new Label();
       this.RowLabel2 = new Label();
       this.RowLabel3 = new Label();
@@ -398,30 +364,30 @@ public class newPass : Form
       this.GenerateButton.Text = "生成";
       this.GenerateButton.UseVisualStyleBackColor = false;
       this.GenerateButton.Click += new System.EventHandler(this.GenerateButton_Click);
-      this.MinLengthTextBox.Location = new System.Drawing.Point(333, 76);
-      this.MinLengthTextBox.Name = "TextBox5";
-      this.MinLengthTextBox.Size = new System.Drawing.Size(32, 20);
-      this.MinLengthTextBox.TabIndex = 2;
-      this.MinLengthTextBox.Text = "64";
-      this.MinLengthTextBox.TextAlign = HorizontalAlignment.Right;
-      this.MinLengthLabel.AutoSize = true;
-      this.MinLengthLabel.Location = new System.Drawing.Point(247, 79);
-      this.MinLengthLabel.Name = "Label7";
-      this.MinLengthLabel.Size = new System.Drawing.Size(86, 13);
-      this.MinLengthLabel.TabIndex = 13;
-      this.MinLengthLabel.Text = "长，最大长度：";
-      this.MaxLengthTextBox.Location = new System.Drawing.Point(333, 52);
-      this.MaxLengthTextBox.Name = "TextBox6";
+      this.MaxLengthTextBox.Location = new System.Drawing.Point(333, 76);
+      this.MaxLengthTextBox.Name = "TextBox5";
       this.MaxLengthTextBox.Size = new System.Drawing.Size(32, 20);
-      this.MaxLengthTextBox.TabIndex = 1;
-      this.MaxLengthTextBox.Text = "16";
+      this.MaxLengthTextBox.TabIndex = 2;
+      this.MaxLengthTextBox.Text = "64";
       this.MaxLengthTextBox.TextAlign = HorizontalAlignment.Right;
       this.MaxLengthLabel.AutoSize = true;
-      this.MaxLengthLabel.Location = new System.Drawing.Point(247, 55);
-      this.MaxLengthLabel.Name = "Label6";
-      this.MaxLengthLabel.Size = new System.Drawing.Size(83, 13);
-      this.MaxLengthLabel.TabIndex = 11;
-      this.MaxLengthLabel.Text = "最小长度：密码";
+      this.MaxLengthLabel.Location = new System.Drawing.Point(247, 79);
+      this.MaxLengthLabel.Name = "Label7";
+      this.MaxLengthLabel.Size = new System.Drawing.Size(86, 13);
+      this.MaxLengthLabel.TabIndex = 13;
+      this.MaxLengthLabel.Text = "长，最大长度：";
+      this.MinLengthTextBox.Location = new System.Drawing.Point(333, 52);
+      this.MinLengthTextBox.Name = "TextBox6";
+      this.MinLengthTextBox.Size = new System.Drawing.Size(32, 20);
+      this.MinLengthTextBox.TabIndex = 1;
+      this.MinLengthTextBox.Text = "16";
+      this.MinLengthTextBox.TextAlign = HorizontalAlignment.Right;
+      this.MinLengthLabel.AutoSize = true;
+      this.MinLengthLabel.Location = new System.Drawing.Point(247, 55);
+      this.MinLengthLabel.Name = "Label6";
+      this.MinLengthLabel.Size = new System.Drawing.Size(83, 13);
+      this.MinLengthLabel.TabIndex = 11;
+      this.MinLengthLabel.Text = "最小长度：密码";
       this.RowLabel1.AutoSize = true;
       this.RowLabel1.Location = new System.Drawing.Point(16, 40);
       this.RowLabel1.Name = "Label5";
@@ -642,10 +608,10 @@ public class newPass : Form
       base.Controls.Add(this.ResultLabel);
       base.Controls.Add(this.GenerateButton);
       base.Controls.Add(this.OptionsGroupBox);
-      base.Controls.Add(this.MinLengthTextBox);
-      base.Controls.Add(this.MinLengthLabel);
       base.Controls.Add(this.MaxLengthTextBox);
       base.Controls.Add(this.MaxLengthLabel);
+      base.Controls.Add(this.MinLengthTextBox);
+      base.Controls.Add(this.MinLengthLabel);
       base.FormBorderStyle = FormBorderStyle.FixedSingle;
       base.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
       base.MaximizeBox = false;

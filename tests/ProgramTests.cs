@@ -170,13 +170,13 @@ public class ProgramTests : IDisposable
         generator.Row1CheckBox.Checked = false;
         generator.Column3Row1CheckBox.Checked = true;
         generator.CustomCharsTextBox.Text = "xyz";
-        generator.MinLengthTextBox.Text = "30";
-        generator.MaxLengthTextBox.Text = "20";
+        generator.MaxLengthTextBox.Text = "30";
+        generator.MinLengthTextBox.Text = "20";
         Call(generator, "GenerateButton_Click", generator, EventArgs.Empty);
         Assert.InRange(generator.ResultTextBox.Text.Length, 20, 30);
         Assert.All(generator.ResultTextBox.Text, c => Assert.Contains(c, "xyz"));
-        generator.MinLengthTextBox.Text = "12";
         generator.MaxLengthTextBox.Text = "12";
+        generator.MinLengthTextBox.Text = "12";
         Call(generator, "GenerateButton_Click", generator, EventArgs.Empty);
         Assert.Equal(12, generator.ResultTextBox.Text.Length);
 
