@@ -90,7 +90,7 @@ public class Criptazione {
 								
 								// si aggiorna della raggiunta nuova altezza del file in input
 								lunghezzaLetta += length;
-								if(main.running) {
+								if(main.stopRequested) {
 									completo = false;
 									break;
 								}
@@ -130,7 +130,7 @@ public class Criptazione {
 	}
 	
 	private void errore() {
-		if(main.running) {
+		if(main.stopRequested) {
 			return;
 		}
 			
@@ -200,7 +200,7 @@ public class Criptazione {
 								}
 								// aggiunta del totale dei byte già processati nella lettura dello stream
 								letto += length;
-								if(main.running) {
+								if(main.stopRequested) {
 									completo = false;
 									break;
 								}
@@ -233,7 +233,7 @@ public class Criptazione {
 	}
 	
 	private void err() {
-		bool p = main.running;
+		bool p = main.stopRequested;
 		if(!p) {
 			MessageBox.Show(StringDecoder.DecodeString("", 0), StringDecoder.DecodeString("", 2));
 			main.settaMessaggio(false);

@@ -18,13 +18,13 @@ public class MainForm : Form
 
     Criptazione criptazione;
 
-    public bool running = false;
+    public bool stopRequested = false;
 
-    public bool runningOut = false;
+    public bool running = false;
 
     string filepathEncoded = "";
 
-    bool Cancel = false;
+    bool backupSaved = false;
 
     /// <summary>
     /// Messaggio di fine
@@ -41,8 +41,7 @@ public class MainForm : Form
         checkUpdates();
         this.FormClosing += MainForm_FormClosing;
 
-        bool notadmin = !IsAdministrator();
-        if (notadmin == true)
+        if (!IsAdministrator())
         {
             System.Windows.Forms.MessageBox.Show("Per essere funzionale, il software necessita dei privilegi di Amministratore! " +
                 "Si prega di eseguirlo come AMMINISTRATORE!",
@@ -77,9 +76,9 @@ public class MainForm : Form
     #endregion
 
     #region OpZIONI
-    private void MainForm_DragDrop(object sender, DragEventArgs e)
+    private void textBoxSmb_DragDrop(object sender, DragEventArgs e)
     {
-        if (runningOut == false)
+        if (running == false)
         {
             SetForegroundWindow(this.Handle);   
 
@@ -99,19 +98,19 @@ public class MainForm : Form
         String key;
         Password frmPassword = new Password();
         if (frmPassword.ShowDialog(this) != DialogResult.OK) { frmPassword.Dispose(); return; }
-        key = frmPassword.textBox1.Text.ToString();
+        key = frmPassword.textBox1.Text;
         frmPassword.Dispose();
         Password frmPassword2 = new Password();
         frmPassword2.Text = "Set a password";
         if (frmPassword2.ShowDialog(this) != DialogResult.OK) { frmPassword2.Dispose(); return; }
-        String password = frmPassword2.textBox1.Text.ToString();
+        String password = frmPassword2.textBox1.Text;
         frmPassword2.Dispose();
         if (key.Equals(password))
         {
-            runningOut = true;
+            running = true;
             thread = new Thread(() =>
             {
-                this.fileDragDroppedInThread(e, key);
+                this.encryptFilesInThread(e, key);
             });
             thread.Start();
         }
@@ -133,11 +132,9 @@ public class MainForm : Form
         string[] args = Environment.GetCommandLineArgs();
         if (args.Length > 1)
         {
-            string[] arguments = args;
-            for (int i = 0; i < arguments.Length; i++)
+            for (int i = 0; i < args.Length; i++)
             {
-                string value = arguments[i];
-                MessageBox.Show(value.ToString());
+                MessageBox.Show(args[i]);
             }
         }
         #endregion
@@ -162,12 +159,12 @@ public class MainForm : Form
     /// </summary>
     /// <param name="e"></param>
     /// <param name="chiave"></param>
-    private void fileDragDroppedInThread(System.Windows.Forms.DragEventArgs e, string chiave)
+    private void encryptFilesInThread(System.Windows.Forms.DragEventArgs e, string chiave)
     {
         List<string> files = new List<string>();
         int processed = 0;
 
-        this.Invoke(new MethodInvoker(label2_Click_1));
+        this.Invoke(new MethodInvoker(showLabelFile));
         try
         {
             files = this.producesFileList((string[])e.Data.GetData(DataFormats.FileDrop));
@@ -185,7 +182,7 @@ public class MainForm : Form
         }));
         foreach (string value in files)
         {
-            if (running)
+            if (stopRequested)
             {
                 break;
             }
@@ -200,11 +197,7 @@ public class MainForm : Form
             if (System.IO.File.Exists(value))
             {
                 // add date into file name
-                DateTime filepathDate = DateTime.Now;
-
-                string dateText = filepathDate.ToString();
-
-                filepathDateBefore = string.Format("{0}", dateText);
+                filepathDateBefore = DateTime.Now.ToString();
 
                 // remove   pc decides signs
                 filepathDateBefore = filepathDateBefore.Replace(":", "");
@@ -222,7 +215,7 @@ public class MainForm : Form
                             + System.IO.Path.GetFileNameWithoutExtension(filepathEncoded)
                             + filepathDateBefore
                             + System.IO.Path.GetExtension(filepathEncoded));
-                        Cancel = true;
+                        backupSaved = true;
                     }
                     catch (Exception) { }
                 }
@@ -241,7 +234,7 @@ public class MainForm : Form
                             }
                             catch (Exception ex)
                             {
-                                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                                System.Windows.Forms.MessageBox.Show(ex.Message);
                             }
                         }
                         System.IO.File.Delete(value);
@@ -249,7 +242,7 @@ public class MainForm : Form
                     }
                     catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
                     }
                 }
                 else
@@ -273,22 +266,22 @@ public class MainForm : Form
             progressBar.Visible = false;
             labelFile.Visible = false;
             barradue.Visible = false;
-            if (running)
+            if (stopRequested)
             {
-                running = false;
+                stopRequested = false;
             }
-            runningOut = false;
+            running = false;
         }));
 
         foreach (string value in files)
         {
-            scanning(value);
+            scanEncrypted(value);
         }
 
-        if (Cancel)
+        if (backupSaved)
         {
             MessageBox.Show("A copy of the original files was saved in the Documents folder!", NOME);
-            Cancel = false;
+            backupSaved = false;
         }
 
         if (processed == files.Count)
@@ -312,7 +305,7 @@ public class MainForm : Form
     /// Scan file after encryption
     /// </summary>
     /// <param name="file"></param>
-    private void scanning(string file)
+    private void scanEncrypted(string file)
     {
         string nameFile = System.IO.Path.GetFileNameWithoutExtension(file);
         string extFile = System.IO.Path.GetExtension(file);
@@ -335,7 +328,7 @@ public class MainForm : Form
     /// Scan file after decryption
     /// </summary>
     /// <param name="file"></param>
-    private void scanning2(string file)
+    private void scanDecrypted(string file)
     {
         // name only
         string nameFile = System.IO.Path.GetFileNameWithoutExtension(file);
@@ -384,14 +377,14 @@ public class MainForm : Form
     /// </summary>
     /// <param name="e"></param>
     /// <param name="chiave"></param>
-    private void fileDragDroppedInThread2(System.Windows.Forms.DragEventArgs e, string chiave)
+    private void decryptFilesInThread(System.Windows.Forms.DragEventArgs e, string chiave)
     {
         List<string> files = new List<string>();
         int processed = 0;
 
         mss = true;
 
-        this.Invoke(new MethodInvoker(label2_Click_2));
+        this.Invoke(new MethodInvoker(showLabelFile));
         try
         {
             files = this.producesFileList((string[])e.Data.GetData(DataFormats.FileDrop));
@@ -406,7 +399,7 @@ public class MainForm : Form
         }));
         foreach (string value in files)
         {
-            if (running)
+            if (stopRequested)
             {
                 break;
             }
@@ -430,7 +423,7 @@ public class MainForm : Form
                     }
                     catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
                         mss = false;
                     }
 
@@ -456,18 +449,18 @@ public class MainForm : Form
             progressBar.Visible = false;
             labelFile.Visible = false;
             barradue.Visible = false;
-            if (running)
+            if (stopRequested)
             {
-                running = false;
+                stopRequested = false;
             }
-            runningOut = false;
+            running = false;
         }));
 
         foreach (string value in files)
         {
             if (mss)
             {
-                scanning2(value);
+                scanDecrypted(value);
             }
         }
 
@@ -497,10 +490,9 @@ public class MainForm : Form
     private List<string> producesFileList(string[] paths)
     {
         List<string> files = new List<string>();
-        string[] array = paths;
-        for (int i = 0; i < array.Length; i++)
+        for (int i = 0; i < paths.Length; i++)
         {
-            string path = array[i];
+            string path = paths[i];
             if (System.IO.File.Exists(path))
             {
                 files.Add(path);
@@ -535,7 +527,7 @@ public class MainForm : Form
 
 
     #region List Files Drop 
-    private void MainForm_DragEnter(object sender, DragEventArgs e)
+    private void textBoxSmb_DragEnter(object sender, DragEventArgs e)
     {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
@@ -547,7 +539,7 @@ public class MainForm : Form
         }
     }
 
-    private void label1_DragEnter(object sender, DragEventArgs e)
+    private void textBoxHeader_DragEnter(object sender, DragEventArgs e)
     {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
@@ -559,9 +551,9 @@ public class MainForm : Form
         }
     }
 
-    private void MainForm_DragDrop_1(object sender, DragEventArgs e)
+    private void textBoxHeader_DragDrop(object sender, DragEventArgs e)
     {
-        if (runningOut == false)
+        if (running == false)
         {
             SetForegroundWindow(this.Handle);
         }
@@ -574,18 +566,14 @@ public class MainForm : Form
         {
             if (frmPassword.ShowDialog(this) == DialogResult.OK)
             {
-                var key = new
-                {
-                    key = frmPassword.textBox1.Text.ToString()
-                };
-                runningOut = true;
+                string key = frmPassword.textBox1.Text;
+                running = true;
                 thread = new Thread(() =>
                 {
-                    this.fileDragDroppedInThread2(e, key.key);
+                    this.decryptFilesInThread(e, key);
                 });
                 thread.Start();
             }
-            frmPassword.Dispose();
         }
     }
     #endregion
@@ -594,9 +582,9 @@ public class MainForm : Form
 
     private void MainForm_FormClosing_1(object sender, FormClosingEventArgs e)
     {
-        if (!running)
+        if (!stopRequested)
         {
-            running = true;
+            stopRequested = true;
             try
             {
                 if (thread.IsAlive)
@@ -626,12 +614,12 @@ public class MainForm : Form
         }
     }
 
-    private void MainForm_Load_1(object sender, EventArgs e)
+    private void textBoxSmb_TextChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void label2_Click(object sender, EventArgs e)
+    private void nameCode_Click(object sender, EventArgs e)
     {
 
     }
@@ -755,9 +743,9 @@ public class MainForm : Form
         this.textBoxSmb.TabStop = false;
         this.textBoxSmb.Text = "SEE BELOW";
         this.textBoxSmb.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.textBoxSmb.TextChanged += new System.EventHandler(this.MainForm_Load_1);
-        this.textBoxSmb.DragDrop += new System.Windows.Forms.DragEventHandler(this.MainForm_DragDrop);
-        this.textBoxSmb.DragEnter += new System.Windows.Forms.DragEventHandler(this.MainForm_DragEnter);
+        this.textBoxSmb.TextChanged += new System.EventHandler(this.textBoxSmb_TextChanged);
+        this.textBoxSmb.DragDrop += new System.Windows.Forms.DragEventHandler(this.textBoxSmb_DragDrop);
+        this.textBoxSmb.DragEnter += new System.Windows.Forms.DragEventHandler(this.textBoxSmb_DragEnter);
         // 
         // textBoxHeader
         // 
@@ -774,8 +762,8 @@ public class MainForm : Form
         this.textBoxHeader.TabStop = false;
         this.textBoxHeader.Text = "SEE BELOW";
         this.textBoxHeader.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-        this.textBoxHeader.DragDrop += new System.Windows.Forms.DragEventHandler(this.MainForm_DragDrop_1);
-        this.textBoxHeader.DragEnter += new System.Windows.Forms.DragEventHandler(this.label1_DragEnter);
+        this.textBoxHeader.DragDrop += new System.Windows.Forms.DragEventHandler(this.textBoxHeader_DragDrop);
+        this.textBoxHeader.DragEnter += new System.Windows.Forms.DragEventHandler(this.textBoxHeader_DragEnter);
         // 
         // progressBar
         // 
@@ -929,7 +917,7 @@ public class MainForm : Form
         this.nameCode.TabIndex = 9;
         this.nameCode.Text = "SecureMyBit.";
         this.nameCode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-        this.nameCode.Click += new System.EventHandler(this.label2_Click);
+        this.nameCode.Click += new System.EventHandler(this.nameCode_Click);
         // 
         // MainForm
         // 
@@ -965,12 +953,7 @@ public class MainForm : Form
 
     }
 
-    private void label2_Click_1()
-    {
-        labelFile.Visible = true;
-    }
-
-    private void label2_Click_2()
+    private void showLabelFile()
     {
         labelFile.Visible = true;
     }

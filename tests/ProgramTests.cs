@@ -101,7 +101,7 @@ public class ProgramTests : IDisposable
         byte[] before = System.IO.File.ReadAllBytes(dropped);
         ((CheckBox)typeof(MainForm).GetField("checkBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).Checked = false;
         DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { dropped }), 0, 0, 0, DragDropEffects.All, DragDropEffects.Move);
-        Closing(() => { main.Show(); Call(main, "fileDragDroppedInThread", drop, "segreta"); });
+        Closing(() => { main.Show(); Call(main, "encryptFilesInThread", drop, "segreta"); });
         string[] copies = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Personal), name + "*.txt");
         Assert.Single(copies);
         Assert.Equal(before, System.IO.File.ReadAllBytes(copies[0]));
