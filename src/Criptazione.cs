@@ -24,8 +24,6 @@ public class Criptazione {
 		byte[] IV;
 		byte[] key;
 		int length;
-		bool prendiMi;
-		string outputTemp;
 	
 		byte[] buffer;
 		bool completo;
@@ -51,11 +49,10 @@ public class Criptazione {
 		
 		// poi si genera la chiave a 32 bytes per la password con la random salt
 		key = new Rfc2898DeriveBytes(pass, salt, 77).GetBytes(32);
-		outputTemp = output;
 		
 		// si apre lo stream del file a cui si vuole scrivere la criptazione
 		try {
-			using(fsCrypt = new FileStream(outputTemp, FileMode.Create)) {
+			using(fsCrypt = new FileStream(output, FileMode.Create)) {
 				
 				// si scrive in esso sia il Salt che il IV
 				fsCrypt.Write(salt, 0, salt.Length);
@@ -80,10 +77,8 @@ public class Criptazione {
 							
 							while(true) {
 								// si legge un blocco alla volta dal file in input
-								prendiMi = (length = fsIn.Read(buffer, 0, buffer.Length)) > 0;
-								
 								// quando arriva alla fine del file, esce dal ciclo
-								if(!prendiMi) {
+								if((length = fsIn.Read(buffer, 0, buffer.Length)) <= 0) {
 									completo = true;
 									break;
 								}
@@ -144,13 +139,11 @@ public class Criptazione {
 		byte[] buffer;
 		byte[] IV;
 		int length;
-		bool mi1;
 		bool completo;
 		FileStream fsCrypt;
 		RijndaelManaged RMCrypto;
 		CryptoStream cs;
 		FileStream fsOut;
-		MethodInvoker mi2 = null;
 		
 		// si cerca la dimensione del file da decriptare per calcolare il progresso
 		long dimension = new FileInfo(input).Length;
@@ -193,8 +186,7 @@ public class Criptazione {
 							MethodInvoker mi = null;
 							while(true) {
 								// se non ci sono più byte nella lettura del file, esce ovviamente dal while loop...
-								mi1 = (length = cs.Read(buffer, 0, buffer.Length)) > 0;
-								if(!mi1) {
+								if((length = cs.Read(buffer, 0, buffer.Length)) <= 0) {
 									completo = true;
 									break;
 								}
@@ -222,10 +214,7 @@ public class Criptazione {
 			}
 		} catch (Exception) {
 			try {
-				if(mi2 == null) {
-			    	 mi2 = new MethodInvoker(err);
-			    }
-			    main.Invoke(mi2);
+				main.Invoke(new MethodInvoker(err));
 			} catch {;}
 			completo = false;
 		}
@@ -233,8 +222,7 @@ public class Criptazione {
 	}
 	
 	private void err() {
-		bool p = main.stopRequested;
-		if(!p) {
+		if(!main.stopRequested) {
 			MessageBox.Show(StringDecoder.DecodeString("", 0), StringDecoder.DecodeString("", 2));
 			main.settaMessaggio(false);
 		}
