@@ -10,62 +10,44 @@ public class Crypter
 	
 	// Metodo utile per ottenere il numero random giusto
 	public static int random(int min, int max) {
-		byte[] b16;
-		int r;
-		uint c16 = uint.MaxValue;
-		while((c16 == uint.MaxValue)){
-			b16 = new byte[4];
-			rng.GetBytes(b16);
-			c16 = BitConverter.ToUInt32(b16, 0);
+		byte[] bytes;
+		uint valore = uint.MaxValue;
+		while(valore == uint.MaxValue){
+			bytes = new byte[4];
+			rng.GetBytes(bytes);
+			valore = BitConverter.ToUInt32(bytes, 0);
 		}
-		r = (int)((min + (max-min) * ((double)c16 / (double)uint.MaxValue)));
-		return r;
+		return (int)(min + (max-min) * ((double)valore / uint.MaxValue));
 	}
 	
 	
 	public static string criptaAStringa(string t, string pass, string sale) {
-		string r = byteAStringa(criptaTesto(t, pass, sale));
-		return r;
+		return byteAStringa(criptaTesto(t, pass, sale));
 	}
 	
-	public static string decriptaDAStringa(string stringaByte, string pass, string arr) {
-		string r = decriptaTesto(stringaAByte(stringaByte), pass, arr);
-		return r;
+	public static string decriptaDAStringa(string stringaByte, string pass, string sale) {
+		return decriptaTesto(stringaAByte(stringaByte), pass, sale);
 	}
 
-	private static byte[] criptaTesto(string a, string b, string c) {
-	   	byte[] m;
-	   	byte[] n;
-		    UTF8Encoding asen = new UTF8Encoding();
-		    m = asen.GetBytes(a);
-		    n = trasforma(b, m, c, true);
-		    return n;
+	private static byte[] criptaTesto(string testo, string pass, string sale) {
+		    return trasforma(pass, new UTF8Encoding().GetBytes(testo), sale, true);
 	}
-	private static string decriptaTesto(byte[] a, string b, string c) {
-		    UTF8Encoding asen;
-		    string mc;
-		    byte[] ba = trasforma(b, a, c, false);
-		    asen = new UTF8Encoding();
-		    mc = new string(asen.GetChars(ba));
-		    return mc;
+	private static string decriptaTesto(byte[] dati, string pass, string sale) {
+		    return new string(new UTF8Encoding().GetChars(trasforma(pass, dati, sale, false)));
 	}
 	private static string byteAStringa(byte[] b) {
     	byte c;
     	string mc = "";
-		string m;
-		byte[] bc = b;
 		int n = 0;
-		while(n < bc.Length) {
-			c = bc[n];
+		while(n < b.Length) {
+			c = b[n];
 			mc += StringDecoder.DecodeString("", 4) + c.ToString(StringDecoder.DecodeString("", 7));
 		    n++;
 		}
-		bool ml = (mc.Length > 0);
-		if(ml) {
+		if(mc.Length > 0) {
 			mc = mc.Substring(1);
 		}
-		m = mc;
-		return m;
+		return mc;
 	}
     
         private static byte[] stringaAByte(string a) {
@@ -81,45 +63,38 @@ public class Crypter
 		}
 		
 		
-		private static void generaChiavi(string a, byte[] b, int c, int d, ref byte[] a1, ref byte[] a2) {
-		    Rfc2898DeriveBytes r = new Rfc2898DeriveBytes(a, b, 513);
-		    a1 = r.GetBytes(c / 8);
-			a2 = r.GetBytes(d / 8);
+		private static void generaChiavi(string pass, byte[] sale, int bitChiave, int bitIV, ref byte[] chiave, ref byte[] IV) {
+		    Rfc2898DeriveBytes r = new Rfc2898DeriveBytes(pass, sale, 513);
+		    chiave = r.GetBytes(bitChiave / 8);
+			IV = r.GetBytes(bitIV / 8);
 		}
 		
 		
-		private static byte[] trasforma(string a, byte[] b, string c, bool d) {
+		private static byte[] trasforma(string pass, byte[] dati, string sale, bool cripta) {
 		   AesCryptoServiceProvider aescsp = new AesCryptoServiceProvider();
 		   int n = 0;
 		   int n1 = 1024;
 		   while(n1 >= 1) {
-		   	bool nonValida;
-			nonValida = !aescsp.ValidKeySize(n1);
-		   	if(!nonValida) {
+		   	if(aescsp.ValidKeySize(n1)) {
 		   		n = n1;
 				break;
 		   	}
 		   	n1--;
 		   }
 		   System.Diagnostics.Debug.Assert((n > 0));
-		   byte[] e;
-		   byte[] f;
-		   int p = aescsp.BlockSize;
-		   byte[] g = stringaAByte(c);
-		   e = null;
-		   f = null;
-		   generaChiavi(a, g, n, p, ref e, ref f);
-		   bool m = !d;
+		   byte[] chiave = null;
+		   byte[] IV = null;
+		   generaChiavi(pass, stringaAByte(sale), n, aescsp.BlockSize, ref chiave, ref IV);
 		   ICryptoTransform crypto;
-		   if(m) {
-		   	crypto = aescsp.CreateDecryptor(e, f);
+		   if(!cripta) {
+		   	crypto = aescsp.CreateDecryptor(chiave, IV);
 		   } else {
-		   	crypto = aescsp.CreateEncryptor(e, f);
+		   	crypto = aescsp.CreateEncryptor(chiave, IV);
 		   }
-		   byte[] G;
+		   byte[] risultato;
 		   MemoryStream ms = new MemoryStream();
 		   CryptoStream csm = new CryptoStream(ms, crypto, CryptoStreamMode.Write);
-		   csm.Write(b, 0, b.Length);
+		   csm.Write(dati, 0, dati.Length);
 		   try {
 		   	 csm.FlushFinalBlock();
 		   } catch(CryptographicException) {
@@ -127,7 +102,7 @@ public class Crypter
 		   } catch {
 		   	throw;
 		   }
-		   G = ms.ToArray();
+		   risultato = ms.ToArray();
 		   try {
 		   	csm.Close();
 		   } catch(CryptographicException) {
@@ -136,7 +111,7 @@ public class Crypter
 		   	throw;
 		   }
 		   ms.Close();
-		   return G;
+		   return risultato;
 		}
 		
 		
