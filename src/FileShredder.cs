@@ -93,7 +93,7 @@ public class FileShredder
         {
             try
             {
-                form.Invoke(new MethodInvoker(form.bottone));
+                form.Invoke(new MethodInvoker(form.EnableControls));
             }
             catch { }
         }

@@ -113,7 +113,7 @@ partial class Form7
         this.h.TabStop = true;
         this.h.Text = "SPECIFIC FILE ERASURE";
         this.h.UseVisualStyleBackColor = true;
-        this.h.CheckedChanged += new System.EventHandler(this.sceltaMuliebre);
+        this.h.CheckedChanged += new System.EventHandler(this.sceltaSingola);
         // 
         // i
         // 
@@ -124,7 +124,7 @@ partial class Form7
         this.i.TabIndex = 9;
         this.i.Text = "DIRECTORY FILE ERASURE";
         this.i.UseVisualStyleBackColor = true;
-        this.i.CheckedChanged += new System.EventHandler(this.sceltaMaschile);
+        this.i.CheckedChanged += new System.EventHandler(this.sceltaMultipla);
         // 
         // label2
         // 

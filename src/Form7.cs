@@ -12,16 +12,16 @@ public partial class Form7 : Form
 
     private ManualResetEvent evento1 = new ManualResetEvent(false);
     private ManualResetEvent evento2 = new ManualResetEvent(true);
-    private string[] path611 = new string[5000];                        //    array di path dei file
-    private FolderBrowserDialog openFileDialog2 = new FolderBrowserDialog();    //finestra per caricare direttori
-    private int ct = 0;                                                 // passata corrente
-    private int ct2 = 0;                                                // settore corrente
-    private int ct3 = 0;                                                // totale passate
-    private Thread numètoso00;
-    private int conta5 = 0;                                             // totale settori
+    private string[] fileCartella = new string[5000];                   //    array di path dei file
+    private FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog(); //finestra per caricare direttori
+    private int passoCorrente = 0;                                      // passata corrente
+    private int settoreCorrente = 0;                                    // settore corrente
+    private int totalePassi = 0;                                        // totale passate
+    private Thread threadFile;
+    private int totaleSettori = 0;                                      // totale settori
     private string diversaPath = "";
 
-    private readonly FileShredder TestMyWorker = new FileShredder();
+    private readonly FileShredder shredder = new FileShredder();
 
     private delegate void SetStatusDelegate(string str);
 
@@ -33,10 +33,10 @@ public partial class Form7 : Form
         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.closeEvent);
         info.Text = "";
         //================================================UTILI PER IL THREADDEI EVENTI ===========================================================================
-        TestMyWorker.AddPassInfoHandler(new infoPassiEventHandler(this.scriviProcesso));
-        TestMyWorker.AddSectorInfoHandler(new infoSettoriEventHandler(this.scriviSettore));
-        TestMyWorker.AddFinishedHandler(new finitoEventoEventHandler(this.finito));
-        TestMyWorker.AddErrorHandler(new erroriEventoEventHandler(this.erroriStampati));
+        shredder.AddPassInfoHandler(new infoPassiEventHandler(this.scriviProcesso));
+        shredder.AddSectorInfoHandler(new infoSettoriEventHandler(this.scriviSettore));
+        shredder.AddFinishedHandler(new finitoEventoEventHandler(this.finito));
+        shredder.AddErrorHandler(new erroriEventoEventHandler(this.erroriStampati));
 
         comboBox1.Items.Add(StringDecoder.DecodeString("\x0b\x03\x0f\x1a\x04\x0b\x1b\x14\x09", 1));
         comboBox1.Items.Add(StringDecoder.DecodeString("\x0e\x13\x08\x05\x16\x13\x09\x01\x13\x11", 2));
@@ -85,33 +85,33 @@ public partial class Form7 : Form
 
     private void scriviProcesso(infoPassi io) // passiamo rispetto ai passi
     {
-        this.ct = io.CurrentPass;
-        this.ct3 = io.TotalPasses;
+        this.passoCorrente = io.CurrentPass;
+        this.totalePassi = io.TotalPasses;
         scriviStato();
     }
 
     private void scriviSettore(infoSettori ioo) // scriviamo i settori
     {
-        this.ct2 = ioo.CurrentSector;
-        this.conta5 = ioo.TotalSectors;
+        this.settoreCorrente = ioo.CurrentSector;
+        this.totaleSettori = ioo.TotalSectors;
         scriviStato();
     }
 
-    private void canc(string jj)
+    private void scriviInfo(string testo)
     {
-        this.info.Text = jj;
+        this.info.Text = testo;
     }
 
     private void scriviStato()
     {
-        string gerServiceTipp = string.Format(StringDecoder.DecodeString("\x1d\x18\x0d\x00\x18\x0d\x00\x07\x0e\x08\x0f\x16\x0c\x02\x1c\x07\x1b\x06\x12\x16\x09\x0f\x17\x06\x02\x16\x06\x17\x00\x0d\x1b\x00\x0a\x0d\x04\x0f\x0b\x17\x14\x07\x03\x1f\x04\x0a\x18\x16\x16\x04\x1a\x0b\x03\x0f\x17\x07\x07\x07\x0f\x1f\x1b\x06\x0a\x00\x17\x0b\x0e\x02\x02\x0b\x05\x00\x04\x04\x09\x13\x08\x01\x19\x1b\x0d\x0d\x0c\x13\x05\x1d\x1e\x07\x02\x02\x0b\x05\x01\x10\x13\x1d\x1f\x12\x11\x06\x0b\x00\x1d\x0c\x10\x16\x07\x1a\x10\x12\x16\x0a\x01\x11\x1b\x04\x0a\x1f\x06\x00\x1d\x0a\x13\x07\x1c\x03\x1a\x01\x18\x0c\x18\x0d\x0a\x09\x17\x1c\x01\x0e\x17\x01\x11\x01\x09\x13\x0e\x09\x0c\x04\x0b\x10\x07\x0a\x1d\x04\x17\x0b\x0c\x17\x00\x09\x16\x03\x15\x07\x00\x07", 5), this.ct2, this.ct, this.ct3);
+        string stato = string.Format(StringDecoder.DecodeString("\x1d\x18\x0d\x00\x18\x0d\x00\x07\x0e\x08\x0f\x16\x0c\x02\x1c\x07\x1b\x06\x12\x16\x09\x0f\x17\x06\x02\x16\x06\x17\x00\x0d\x1b\x00\x0a\x0d\x04\x0f\x0b\x17\x14\x07\x03\x1f\x04\x0a\x18\x16\x16\x04\x1a\x0b\x03\x0f\x17\x07\x07\x07\x0f\x1f\x1b\x06\x0a\x00\x17\x0b\x0e\x02\x02\x0b\x05\x00\x04\x04\x09\x13\x08\x01\x19\x1b\x0d\x0d\x0c\x13\x05\x1d\x1e\x07\x02\x02\x0b\x05\x01\x10\x13\x1d\x1f\x12\x11\x06\x0b\x00\x1d\x0c\x10\x16\x07\x1a\x10\x12\x16\x0a\x01\x11\x1b\x04\x0a\x1f\x06\x00\x1d\x0a\x13\x07\x1c\x03\x1a\x01\x18\x0c\x18\x0d\x0a\x09\x17\x1c\x01\x0e\x17\x01\x11\x01\x09\x13\x0e\x09\x0c\x04\x0b\x10\x07\x0a\x1d\x04\x17\x0b\x0c\x17\x00\x09\x16\x03\x15\x07\x00\x07", 5), this.settoreCorrente, this.passoCorrente, this.totalePassi);
 
-        this.info.Invoke(new SetStatusDelegate(this.canc), gerServiceTipp);
+        this.info.Invoke(new SetStatusDelegate(this.scriviInfo), stato);
     }
 
     private void eventoFinito()
     {
-        this.info.Invoke(new SetStatusDelegate(this.canc), StringDecoder.DecodeString("\x01\x21\x07\x16\x0f\x1e\x06\x1f\x1c", 6));
+        this.info.Invoke(new SetStatusDelegate(this.scriviInfo), StringDecoder.DecodeString("\x01\x21\x07\x16\x0f\x1e\x06\x1f\x1c", 6));
     }
 
     #endregion
@@ -143,8 +143,8 @@ public partial class Form7 : Form
             eliminatore2.Enabled = false;
             bt_cartellaRicerca.Enabled = false;
 
-            numètoso00 = new Thread(new ThreadStart(fileDaDistruggere));
-            numètoso00.Start();
+            threadFile = new Thread(new ThreadStart(fileDaDistruggere));
+            threadFile.Start();
         }
     }
 
@@ -152,11 +152,11 @@ public partial class Form7 : Form
     {
         if (h.Checked)
         {
-            TestMyWorker.WipeFile(diversaPath, 1, this, true);
+            shredder.WipeFile(diversaPath, 1, this, true);
             return;
         }
         if (i.Checked)
-            TestMyWorker.WipeFile(diversaPath, int.Parse(comboBox1.SelectedItem.ToString()), this, false);
+            shredder.WipeFile(diversaPath, int.Parse(comboBox1.SelectedItem.ToString()), this, false);
     }
 
     public void DisableControls()
@@ -173,25 +173,25 @@ public partial class Form7 : Form
         comboBox1.Enabled = false;
     }
 
-    public void fileDaDistruggere1(string[] pathfile)
+    public void fileCartellaDaDistruggere(string[] pathfile)
     {
         if (h.Checked)
         {
-            for (int cicca = 0; cicca < pathfile.Length; cicca++)
+            for (int n = 0; n < pathfile.Length; n++)
             {
-                TestMyWorker.WipeFile(pathfile[cicca], 1, this, true);
+                shredder.WipeFile(pathfile[n], 1, this, true);
             }
         }
         else if (i.Checked)
         {
-            for (int cicca2 = 0; cicca2 < pathfile.Length; cicca2++)
+            for (int n = 0; n < pathfile.Length; n++)
             {
-                TestMyWorker.WipeFile(pathfile[cicca2], int.Parse(comboBox1.SelectedItem.ToString()), this, false);
+                shredder.WipeFile(pathfile[n], int.Parse(comboBox1.SelectedItem.ToString()), this, false);
             }
         }
     }
 
-    public void bottone()
+    public void EnableControls()
     {
         bt_elimina.Enabled = true;
         label3.Visible = false;
@@ -248,18 +248,18 @@ public partial class Form7 : Form
     private void caricaCartella(object sender, System.EventArgs e) // caso tasto CARICA CARTELLA
     {
         String[] fileDaDistruggere;
-        DialogResult MySceltaAlmenoUnPoNonEnullaNonFalsa = openFileDialog2.ShowDialog();
+        DialogResult scelta = folderBrowserDialog.ShowDialog();
 
-        if (MySceltaAlmenoUnPoNonEnullaNonFalsa != DialogResult.OK)
+        if (scelta != DialogResult.OK)
         { // Se non ho scelto nulla termino
             return;
         }
 
-        fileDaDistruggere = Directory.GetFiles(openFileDialog2.SelectedPath, StringDecoder.DecodeString("\x07\x00\x12", 0), SearchOption.AllDirectories); // percorso specifico
+        fileDaDistruggere = Directory.GetFiles(folderBrowserDialog.SelectedPath, StringDecoder.DecodeString("\x07\x00\x12", 0), SearchOption.AllDirectories); // percorso specifico
 
-        path611 = fileDaDistruggere;
+        fileCartella = fileDaDistruggere;
 
-        path62.Text = openFileDialog2.SelectedPath; // percorso nella path
+        path62.Text = folderBrowserDialog.SelectedPath; // percorso nella path
     }
 
     public void checkUpdates()
@@ -344,12 +344,12 @@ public partial class Form7 : Form
         filoDirectory.Start();
     }
 
-    private void sceltaMaschile(object sender, EventArgs e)
+    private void sceltaMultipla(object sender, EventArgs e)
     {
         comboBox1.Enabled = true;
     }
 
-    private void sceltaMuliebre(object sender, EventArgs e)
+    private void sceltaSingola(object sender, EventArgs e)
     {
         comboBox1.Enabled = false;
     }
@@ -360,6 +360,6 @@ public partial class Form7 : Form
 
     private void eliminaDirectory()
     {
-        fileDaDistruggere1(path611);
+        fileCartellaDaDistruggere(fileCartella);
     }
 }

@@ -116,7 +116,7 @@ public class ProgramTests : IDisposable
     {
         Form7 form = new Form7();
         IntPtr handle = form.Handle;
-        FileShredder shredder = (FileShredder)typeof(Form7).GetField("TestMyWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        FileShredder shredder = (FileShredder)typeof(Form7).GetField("shredder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         List<string> events = new List<string>();
         shredder.AddPassInfoHandler(e => events.Add("pass " + e.CurrentPass + "/" + e.TotalPasses));
         shredder.AddSectorInfoHandler(e => events.Add("sector " + e.CurrentSector + "/" + e.TotalSectors));
