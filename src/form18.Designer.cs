@@ -184,7 +184,7 @@ public partial class form18 : Form
         this.firstClassSelector.Size = new System.Drawing.Size(194, 21);
         this.firstClassSelector.Sorted = true;
         this.firstClassSelector.TabIndex = 1;
-        this.firstClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleFirstListRefresh);
+        this.firstClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleFirstClassChanged);
         //
         // firstList
         //
@@ -449,7 +449,7 @@ public partial class form18 : Form
         this.thirdClassSelector.Name = "";
         this.thirdClassSelector.Size = new System.Drawing.Size(194, 21);
         this.thirdClassSelector.TabIndex = 4;
-        this.thirdClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleSecondClassChanged);
+        this.thirdClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleThirdClassChanged);
         //
         // thirdList
         //
@@ -524,7 +524,7 @@ public partial class form18 : Form
         this.secondClassSelector.Name = "";
         this.secondClassSelector.Size = new System.Drawing.Size(194, 21);
         this.secondClassSelector.TabIndex = 2;
-        this.secondClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleFirstClassChanged);
+        this.secondClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleSecondClassChanged);
         //
         // secondList
         //
@@ -1167,7 +1167,7 @@ public partial class form18 : Form
         this.fourthClassSelector.Name = "";
         this.fourthClassSelector.Size = new System.Drawing.Size(194, 21);
         this.fourthClassSelector.TabIndex = 4;
-        this.fourthClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleThirdClassChanged);
+        this.fourthClassSelector.SelectedIndexChanged += new System.EventHandler(this.HandleFourthClassChanged);
         //
         // fourthList
         //

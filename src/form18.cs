@@ -97,19 +97,19 @@ public partial class form18 : Form
         }
     }
 
-    private void HandleFirstListRefresh(object sender, EventArgs e) { caricaLista(firstClassSelector, firstList, firstListAllCheckBox); }
-    private void HandleFirstClassChanged(object sender, EventArgs e) { caricaLista(secondClassSelector, secondList, secondListAllCheckBox); }
-    private void HandleSecondClassChanged(object sender, EventArgs e) { caricaLista(thirdClassSelector, thirdList, thirdListAllCheckBox); }
-    private void HandleThirdClassChanged(object sender, EventArgs e) { caricaLista(fourthClassSelector, fourthList, fourthListAllCheckBox); }
+    private void HandleFirstClassChanged(object sender, EventArgs e) { caricaLista(firstClassSelector, firstList, firstListAllCheckBox); }
+    private void HandleSecondClassChanged(object sender, EventArgs e) { caricaLista(secondClassSelector, secondList, secondListAllCheckBox); }
+    private void HandleThirdClassChanged(object sender, EventArgs e) { caricaLista(thirdClassSelector, thirdList, thirdListAllCheckBox); }
+    private void HandleFourthClassChanged(object sender, EventArgs e) { caricaLista(fourthClassSelector, fourthList, fourthListAllCheckBox); }
     private void HandleFifthClassChanged(object sender, EventArgs e) { caricaLista(fifthClassSelector, fifthList, fifthListAllCheckBox); }
     private void HandleSixthClassChanged(object sender, EventArgs e) { caricaLista(sixthClassSelector, sixthList, sixthListAllCheckBox); }
     private void HandleSeventhClassChanged(object sender, EventArgs e) { caricaLista(seventhClassSelector, seventhList, seventhListAllCheckBox); }
     private void HandleEighthClassChanged(object sender, EventArgs e) { caricaLista(eighthClassSelector, eighthList, eighthListAllCheckBox); }
 
-    private void HandleFirstListAllChanged(object sender, EventArgs e) { HandleFirstListRefresh(sender, e); }
-    private void HandleSecondListAllChanged(object sender, EventArgs e) { HandleFirstClassChanged(sender, e); }
-    private void HandleThirdListAllChanged(object sender, EventArgs e) { HandleSecondClassChanged(sender, e); }
-    private void HandleFourthListAllChanged(object sender, EventArgs e) { HandleThirdClassChanged(sender, e); }
+    private void HandleFirstListAllChanged(object sender, EventArgs e) { HandleFirstClassChanged(sender, e); }
+    private void HandleSecondListAllChanged(object sender, EventArgs e) { HandleSecondClassChanged(sender, e); }
+    private void HandleThirdListAllChanged(object sender, EventArgs e) { HandleThirdClassChanged(sender, e); }
+    private void HandleFourthListAllChanged(object sender, EventArgs e) { HandleFourthClassChanged(sender, e); }
     private void HandleFifthListAllChanged(object sender, EventArgs e) { HandleFifthClassChanged(sender, e); }
     private void HandleSixthListAllChanged(object sender, EventArgs e) { HandleSixthClassChanged(sender, e); }
     private void HandleSeventhListAllChanged(object sender, EventArgs e) { HandleSeventhClassChanged(sender, e); }
