@@ -99,7 +99,7 @@ public class Form3 : Form
 		// 
 		// label4
 		// 
-		this.label4.Image = ((System.Drawing.Image)(ImageResources.GetTertiaryBitmap()));
+		this.label4.Image = ImageResources.GetSMB256();
 		this.label4.Location = new System.Drawing.Point(12, 59);
 		this.label4.Name = StringDecoder.DecodeString("", 1);
 		this.label4.Size = new System.Drawing.Size(151, 146);

@@ -188,7 +188,7 @@ partial class Form7
         this.bt_cartellaRicerca.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.bt_cartellaRicerca.Font = new System.Drawing.Font("Segoe UI Symbol", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.bt_cartellaRicerca.ForeColor = System.Drawing.Color.Transparent;
-        this.bt_cartellaRicerca.Image = ((System.Drawing.Image)(ImageResources.GetSecondaryBitmap()));
+        this.bt_cartellaRicerca.Image = ImageResources.GetBrilelinLeftSidebar();
         this.bt_cartellaRicerca.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
         this.bt_cartellaRicerca.Location = new System.Drawing.Point(359, 411);
         this.bt_cartellaRicerca.Name = "bt_cartellaRicerca";
@@ -204,7 +204,7 @@ partial class Form7
         this.bt_elimina.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.bt_elimina.Font = new System.Drawing.Font("Segoe UI Symbol", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.bt_elimina.ForeColor = System.Drawing.Color.Transparent;
-        this.bt_elimina.Image = ((System.Drawing.Image)(ImageResources.GetSecondaryBitmap()));
+        this.bt_elimina.Image = ImageResources.GetBrilelinLeftSidebar();
         this.bt_elimina.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
         this.bt_elimina.Location = new System.Drawing.Point(508, 411);
         this.bt_elimina.Name = "bt_elimina";

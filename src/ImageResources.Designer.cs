@@ -16,22 +16,22 @@ internal class ImageResources {
         return resourceMan;
     }
 
-    internal static global::System.Drawing.Bitmap GetPrimaryBitmap() {
+    internal static global::System.Drawing.Bitmap GetPcIconaSMB() {
         object obj = GetResourceManager().GetObject("pc_icona_SMB", resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }
     
-    internal static global::System.Drawing.Bitmap GetSecondaryBitmap() {
+    internal static global::System.Drawing.Bitmap GetBrilelinLeftSidebar() {
         object obj = GetResourceManager().GetObject("BrilelinLeftSidebar", resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }
     
-    internal static global::System.Drawing.Bitmap GetTertiaryBitmap() {
+    internal static global::System.Drawing.Bitmap GetSMB256() {
         object obj = GetResourceManager().GetObject("SMB256", resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }
 
-    internal static global::System.Drawing.Bitmap GetQuaternaryBitmap() {
+    internal static global::System.Drawing.Bitmap GetSec() {
         object obj = GetResourceManager().GetObject("sec", resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }

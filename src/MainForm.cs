@@ -890,7 +890,7 @@ public class MainForm : Form
         // pictureBox2
         // 
         this.pictureBox2.BackColor = System.Drawing.SystemColors.HighlightText;
-        this.pictureBox2.Image = ImageResources.GetPrimaryBitmap();
+        this.pictureBox2.Image = ImageResources.GetPcIconaSMB();
         this.pictureBox2.Location = new System.Drawing.Point(343, 135);
         this.pictureBox2.Name = "pictureBox2";
         this.pictureBox2.Size = new System.Drawing.Size(81, 68);
@@ -899,7 +899,7 @@ public class MainForm : Form
         // pictureBox3
         // 
         this.pictureBox3.BackColor = System.Drawing.SystemColors.HighlightText;
-        this.pictureBox3.Image = ImageResources.GetPrimaryBitmap();
+        this.pictureBox3.Image = ImageResources.GetPcIconaSMB();
         this.pictureBox3.Location = new System.Drawing.Point(343, 299);
         this.pictureBox3.Name = "pictureBox3";
         this.pictureBox3.Size = new System.Drawing.Size(81, 66);
@@ -910,7 +910,7 @@ public class MainForm : Form
         this.nameCode.BackColor = System.Drawing.Color.Indigo;
         this.nameCode.Font = new System.Drawing.Font("Comic Sans MS", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.nameCode.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-        this.nameCode.Image = ImageResources.GetQuaternaryBitmap();
+        this.nameCode.Image = ImageResources.GetSec();
         this.nameCode.Location = new System.Drawing.Point(0, 25);
         this.nameCode.Name = "nameCode";
         this.nameCode.Size = new System.Drawing.Size(755, 39);

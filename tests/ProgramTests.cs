@@ -62,7 +62,7 @@ public class ProgramTests : IDisposable
         Closing(() => { main = new MainForm(); main.Show(); });
         Assert.True(main.Visible);
         Assert.NotNull(main.Icon);
-        Assert.NotNull(ImageResources.GetPrimaryBitmap());
+        Assert.NotNull(ImageResources.GetPcIconaSMB());
         main.Dispose();
     }
 
