@@ -29,9 +29,7 @@ public class Form3 : Form
 	/// </summary>
 	protected override void Dispose(bool disposing)
 	{
-		bool disposed;
-		disposed = !disposing | components == null;
-		if(!disposed) {
+		if(disposing && components != null) {
 			components.Dispose();
 		}
 		base.Dispose(disposing);
