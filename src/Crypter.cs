@@ -50,13 +50,13 @@ public class Crypter
 		return mc;
 	}
     
-        private static byte[] stringaAByte(string a) {
-		       a = a.Replace(StringDecoder.DecodeString("", 2), "");
-        	   int c = a.Length / 2; 
-        	   byte[] b = new byte[c];
+        private static byte[] stringaAByte(string testo) {
+		       testo = testo.Replace(StringDecoder.DecodeString("", 2), "");
+        	   int lunghezza = testo.Length / 2; 
+        	   byte[] b = new byte[lunghezza];
 		       int n = 0;
-		       while(n < c) {
-				    b[n] = Convert.ToByte(a.Substring(2 * n, 2), 16);
+		       while(n < lunghezza) {
+				    b[n] = Convert.ToByte(testo.Substring(2 * n, 2), 16);
 					n++;
 				}
 				return b;
