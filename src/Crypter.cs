@@ -95,13 +95,7 @@ public class Crypter
 		   MemoryStream ms = new MemoryStream();
 		   CryptoStream csm = new CryptoStream(ms, crypto, CryptoStreamMode.Write);
 		   csm.Write(dati, 0, dati.Length);
-		   try {
-		   	 csm.FlushFinalBlock();
-		   } catch(CryptographicException) {
-		   	throw;
-		   } catch {
-		   	throw;
-		   }
+		   csm.FlushFinalBlock();
 		   risultato = ms.ToArray();
 		   try {
 		   	csm.Close();
